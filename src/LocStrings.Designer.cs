@@ -32,6 +32,10 @@ namespace RogueCastle.Resources {
             }
         }
         
+        private static string Get(string name) {
+            return ResourceManager.GetString(name, resourceCulture);
+        }
+        
         /// <summary>
         ///   Overrides the current thread's CurrentUICulture property for all
         ///   resource lookups using this strongly typed resource class.
