@@ -11,7 +11,8 @@ namespace RogueCastle.Resources {
         /// Each entry is a static, get-only auto-property, so it can be assigned only by a static
         /// field initializer or the static constructor of LocStrings, and never by the screens that
         /// read it. The static constructor at the end of this file assigns each entry once from the
-        /// resources, when the class is first used, in the culture in force at that moment.
+        /// resources, when the class is first used. Setting Culture is itself a use, so these entries
+        /// read in the thread's UI culture of that moment and do not follow Culture.
         /// </summary>
         internal static string LOC_ID_TEXT_188 {
             // NoInlining stops the runtime's code generator from folding the getter into its
