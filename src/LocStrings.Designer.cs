@@ -27,8 +27,7 @@ namespace RogueCastle.Resources {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     resourceMan = new global::System.Resources.ResourceManager("RogueCastle.Resources.LocStrings", typeof(LocStrings).Assembly);
                 }
-                global::System.Resources.ResourceManager temp = resourceMan;
-                return temp;
+                return resourceMan;
             }
         }
         
